@@ -1,0 +1,18 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace MySpot.My
+{
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	[GeneratedCode("MyTemplate", "11.0.0.0")]
+	internal class MyComputer : Microsoft.VisualBasic.Devices.Computer
+	{
+		[DebuggerHidden]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public MyComputer()
+		{
+		}
+	}
+}
