@@ -61,7 +61,9 @@ namespace MySpot
 					// The commands are joined with &, so the start runs even if setting the SSID
 					// fails; the trailing pause keeps the console open so netsh output can be
 					// read.
-					Process.Start("cmd", string.Format("/c {0} & {1} & {2}", "netsh wlan set hostednetwork mode=allow ssid=\"" + this.TextBox1.Text + "\" key=\"" + this.TextBox2.Text + "\"", "netsh wlan start hostednetwork", "pause"));
+					p.StartInfo.FileName = "cmd";
+					p.StartInfo.Arguments = string.Format("/c {0} & {1} & {2}", "netsh wlan set hostednetwork mode=allow ssid=\"" + this.TextBox1.Text + "\" key=\"" + this.TextBox2.Text + "\"", "netsh wlan start hostednetwork", "pause");
+					p.Start();
 					Interaction.MsgBox("MySpot started.", MsgBoxStyle.Information, null);
 				}
 			}
