@@ -31,18 +31,18 @@ namespace MySpot
 		{
 			try
 			{
-				if (Operators.CompareString(this.TextBox1.Text, "", false) == 0)
+				if (this.TextBox1.Text == "")
 				{
-					Interaction.MsgBox("Please Enter a Name!", MsgBoxStyle.Critical, null);
+					Interaction.MsgBox("Please Enter a Name!", MsgBoxStyle.Critical);
 					return;
 				}
 				// Eight or more characters pass, so a password of exactly 8 is accepted.
 				if (this.TextBox2.TextLength < 8)
 				{
-					Interaction.MsgBox("Password must be > 8 Symbols!", MsgBoxStyle.Critical, null);
-					if (Operators.CompareString(this.TextBox2.Text, "", false) == 0)
+					Interaction.MsgBox("Password must be > 8 Symbols!", MsgBoxStyle.Critical);
+					if (this.TextBox2.Text == "")
 					{
-						Interaction.MsgBox("Please Enter a Password!", MsgBoxStyle.Critical, null);
+						Interaction.MsgBox("Please Enter a Password!", MsgBoxStyle.Critical);
 					}
 				}
 				else
@@ -52,7 +52,7 @@ namespace MySpot
 					// an environment variable.
 					if (this.TextBox1.Text.Contains("\"") || this.TextBox1.Text.Contains("%") || this.TextBox2.Text.Contains("\"") || this.TextBox2.Text.Contains("%"))
 					{
-						Interaction.MsgBox("Name and Password must not contain \" or %!", MsgBoxStyle.Critical, null);
+						Interaction.MsgBox("Name and Password must not contain \" or %!", MsgBoxStyle.Critical);
 						return;
 					}
 					Process p = new Process();
@@ -64,13 +64,13 @@ namespace MySpot
 					p.StartInfo.FileName = "cmd";
 					p.StartInfo.Arguments = string.Format("/c {0} & {1} & {2}", "netsh wlan set hostednetwork mode=allow ssid=\"" + this.TextBox1.Text + "\" key=\"" + this.TextBox2.Text + "\"", "netsh wlan start hostednetwork", "pause");
 					p.Start();
-					Interaction.MsgBox("MySpot started.", MsgBoxStyle.Information, null);
+					Interaction.MsgBox("MySpot started.", MsgBoxStyle.Information);
 				}
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Interaction.MsgBox("Unknown Error.", MsgBoxStyle.Exclamation, null);
+				Interaction.MsgBox("Unknown Error.", MsgBoxStyle.Exclamation);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -78,7 +78,7 @@ namespace MySpot
 		private void ButtonX2_Click(object sender, EventArgs e)
 		{
 			Process.Start("CMD", "/C netsh wlan stop hostednetwork");
-			Interaction.MsgBox("MySpot stopped.", MsgBoxStyle.Information, null);
+			Interaction.MsgBox("MySpot stopped.", MsgBoxStyle.Information);
 		}
 
 		private void Main_FormClosed(object sender, FormClosedEventArgs e)
