@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -67,11 +66,9 @@ namespace MySpot
 					Interaction.MsgBox("MySpot started.", MsgBoxStyle.Information);
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				Interaction.MsgBox("Unknown Error.", MsgBoxStyle.Exclamation);
-				ProjectData.ClearProjectError();
 			}
 		}
 
