@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -345,17 +344,14 @@ namespace MySpot
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = this.CheckBoxX1_CheckedChanged;
-				CheckBox checkBoxX = this._CheckBoxX1;
-				if (checkBoxX != null)
+				if (this._CheckBoxX1 != null)
 				{
-					checkBoxX.CheckedChanged -= value2;
+					this._CheckBoxX1.CheckedChanged -= this.CheckBoxX1_CheckedChanged;
 				}
 				this._CheckBoxX1 = value;
-				checkBoxX = this._CheckBoxX1;
-				if (checkBoxX != null)
+				if (this._CheckBoxX1 != null)
 				{
-					checkBoxX.CheckedChanged += value2;
+					this._CheckBoxX1.CheckedChanged += this.CheckBoxX1_CheckedChanged;
 				}
 			}
 		}
@@ -382,17 +378,14 @@ namespace MySpot
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = this.ButtonX2_Click;
-				Button buttonX = this._ButtonX2;
-				if (buttonX != null)
+				if (this._ButtonX2 != null)
 				{
-					buttonX.Click -= value2;
+					this._ButtonX2.Click -= this.ButtonX2_Click;
 				}
 				this._ButtonX2 = value;
-				buttonX = this._ButtonX2;
-				if (buttonX != null)
+				if (this._ButtonX2 != null)
 				{
-					buttonX.Click += value2;
+					this._ButtonX2.Click += this.ButtonX2_Click;
 				}
 			}
 		}
@@ -406,17 +399,14 @@ namespace MySpot
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = this.ButtonX1_Click;
-				Button buttonX = this._ButtonX1;
-				if (buttonX != null)
+				if (this._ButtonX1 != null)
 				{
-					buttonX.Click -= value2;
+					this._ButtonX1.Click -= this.ButtonX1_Click;
 				}
 				this._ButtonX1 = value;
-				buttonX = this._ButtonX1;
-				if (buttonX != null)
+				if (this._ButtonX1 != null)
 				{
-					buttonX.Click += value2;
+					this._ButtonX1.Click += this.ButtonX1_Click;
 				}
 			}
 		}
