@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.Devices;
 using System;
 using System.CodeDom.Compiler;
@@ -8,8 +7,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 
 namespace MySpot.My
 {
@@ -21,7 +18,7 @@ namespace MySpot.My
 
 		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		public static MySettings Default
 		{
@@ -29,23 +26,12 @@ namespace MySpot.My
 			{
 				if (!MySettings.addedHandler)
 				{
-					object obj = MySettings.addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					bool value = false;
-					try
+					lock (MySettings.addedHandlerLockObject)
 					{
-						Monitor.Enter(obj, ref value);
 						if (!MySettings.addedHandler)
 						{
 							MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
 							MySettings.addedHandler = true;
-						}
-					}
-					finally
-					{
-						if (value)
-						{
-							Monitor.Exit(obj);
 						}
 					}
 				}
